@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class DriveScript : MonoBehaviour
+{
+	public bool stopForLoading;
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class Parkingspace : MonoBehaviour
+{
+	public bool isLoaded;
+}
